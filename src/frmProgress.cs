@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace FENVEZO
+{
+    public partial class frmProgress : Form
+    {
+        public frmProgress()
+        {
+            InitializeComponent();
+        }
+    }
+}
