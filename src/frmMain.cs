@@ -205,7 +205,7 @@ namespace FENVEZO
                 dateCulture = CultureInfo.GetCultureInfo("ja-JP");
 
                 //元号は文字の始めに来るように調整
-                if (dateFormat == "gyy年M月d日")
+                if (dateFormat == "ggy'年'M月d日")
                 {
                     JapaneseCalendar ja_cal = new JapaneseCalendar();
                     CultureInfo culture = new CultureInfo("ja-JP");
@@ -708,16 +708,16 @@ namespace FENVEZO
                     string strUserHoliday = cHol.UserHolidayCheck(dt1, true);
 
                     // A user holiday is drawn red whether or not it is also a public holiday. Its
-                    // text is appended after the first two characters of the returned string are
+                    // text is appended after the leading line break of the returned string is
                     // dropped.
                     if (strUserHoliday != "")
                     {
                         this.llabDay(i).LinkColor = Color.Red;
 
                         if (this.toolTipMain.GetToolTip(this.llabDay(i)) != "")
-                            this.toolTipMain.SetToolTip(this.llabDay(i), this.toolTipMain.GetToolTip(this.llabDay(i)) + Environment.NewLine + strUserHoliday.Substring(2));
+                            this.toolTipMain.SetToolTip(this.llabDay(i), this.toolTipMain.GetToolTip(this.llabDay(i)) + Environment.NewLine + strUserHoliday.Substring(Environment.NewLine.Length));
                         else
-                            this.toolTipMain.SetToolTip(this.llabDay(i), strUserHoliday.Substring(2));
+                            this.toolTipMain.SetToolTip(this.llabDay(i), strUserHoliday.Substring(Environment.NewLine.Length));
                     }
 
                     //当日画像描画

@@ -208,7 +208,7 @@ namespace FENVEZO
             labVersion.Text = "Version " + Application.ProductVersion + " β";
 
             //著作権情報を表示
-            var informationalVersion = (System.Reflection.AssemblyCopyrightAttribute)System.Reflection.Attribute.GetCustomAttribute(
+            var informationalVersion = (System.Reflection.AssemblyCopyrightAttribute)System.Attribute.GetCustomAttribute(
                                 System.Reflection.Assembly.GetExecutingAssembly(),typeof(System.Reflection.AssemblyCopyrightAttribute));
             // Reads the text of the assembly's AssemblyCopyrightAttribute, so the About page
             // follows the assembly information.
