@@ -196,7 +196,8 @@ namespace FENVEZO
                                         }
                                         // Cycle is the interval + 1. For example, "07,1" with a
                                         // 3-month distance gives 3 % 2 = 1, so it does not match.
-                                        if (intM % i == 0)     //月数計算したら割りきれた
+                                        // A yearly repeat falls only in the start's month.
+                                        if (intM % i == 0 && (ags[0] == "07" || dt.Month == SDT.Month))     //月数計算したら割りきれた
                                         {
                                             boolRet = true;
                                             strRet = rs.RegularSche(sc.strREGULAR);

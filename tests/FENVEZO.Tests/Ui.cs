@@ -23,7 +23,13 @@ namespace FENVEZO.Tests
             CloseAll();
             if (Directory.Exists(Path.GetDirectoryName(Data))) Directory.Delete(Path.GetDirectoryName(Data), true);
             Directory.CreateDirectory(Data);
-            Properties.Settings.Default.Reset();
+            // Every setting back at its default, saved too: frmMain_Load reloads the file.
+            var settings = Properties.Settings.Default;
+            foreach (System.Configuration.SettingsProperty p in settings.Properties)
+                settings[p.Name] = System.ComponentModel.TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString((string)p.DefaultValue);
+            // As after a first start, so frmMain_Load does not upgrade (reload) the settings.
+            settings.VersionNumber = typeof(frmMain).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+            settings.Save();
             Properties.Settings.Default.EndDialogBox = false;
             frmMain.strAlarmData = null;
         }
