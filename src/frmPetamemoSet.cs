@@ -289,7 +289,7 @@ namespace FENVEZO
 							new XElement ("rsstimecolor", ColorTranslator.ToHtml (picRSSColor1.BackColor)), new XElement ("rsstitlecolor", ColorTranslator.ToHtml (picRSSColor2.BackColor)),
 							new XElement ("rssnewcolor", ColorTranslator.ToHtml (picRSSColor3.BackColor)), new XElement ("rsscount", strRSSCount),
 							new XElement ("rsstimespan", ((frmPetamemoList)Owner).numericUpDownRSSInterval.Value), new XElement ("rsstitle", ((frmPetamemoList)Owner).chkRSSTitle.Checked.ToString().ToLower()),
-							new XElement ("rsstimeformat", 0)
+							new XElement ("rsstimeformat", ((frmPetamemoList)Owner).cmbRSSTimeFormat.SelectedIndex.ToString())
 						)));
 				}
 				root.Add (XNode);
