@@ -1755,9 +1755,9 @@ namespace FENVEZO
                         Application.DoEvents();
 
                         // 色
-                        string COLOR = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\VB and VBA Program Settings\FENVEZO\Color", "ColorNo(45)", "#FF8000");
-                        // GetValue returns the default when the value name is missing, but returns
-                        // null when the key itself is absent, so both cases end up as "#FF8000".
+                        string COLOR = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\VB and VBA Program Settings\FENVEZO\Color", "ColorNo(45)", null);
+                        // GetValue returns null when the value name or the key itself is missing,
+                        // so both cases end up as "#FF8000".
                         if (COLOR == null)
                             COLOR = "#FF8000";
                         else
