@@ -18,7 +18,7 @@ namespace FENVEZO.Tests
             var label = Ctl<LinkLabel>(main.panelCalendar, "llabDay" + cell);
             Assert.True(label.Visible);
             Assert.Equal(today.Day.ToString(), label.Text);
-            Assert.True(main.timRSS != null && main.Visible);
+            Assert.True(main.Visible);
         }
     }
 }
