@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Net;
 using System.Security;
 using System.Security.Permissions;
 using System.Windows.Forms;
@@ -61,7 +62,7 @@ namespace FENVEZO
 				{
 					if (schedules.ID == strID)
 					{
-						txtTitle.Text = schedules.strSUMMARY;
+						txtTitle.Text = WebUtility.HtmlDecode(schedules.strSUMMARY);
 						// An all-day start is stored as the 10-character "yyyy/MM/dd" text with no
 						// time. Checking the box also switches the picker format before the text
 						// is assigned.
@@ -71,8 +72,8 @@ namespace FENVEZO
 						}
 						DateTimePickerSche_1.Text = schedules.strDTSTART;
 						DateTimePickerSche_2.Text = schedules.strDTEND;
-						txtPlace.Text = schedules.strPLACE;
-						txtMemo.Text = schedules.strDESCRIPTION;
+						txtPlace.Text = WebUtility.HtmlDecode(schedules.strPLACE);
+						txtMemo.Text = WebUtility.HtmlDecode(schedules.strDESCRIPTION);
 						if (schedules.strREGULAR != "")
 						{
 							// 繰り返し設定あり
@@ -114,11 +115,9 @@ namespace FENVEZO
 
 		private void btnSave_Click(object sender, EventArgs e)
 		{
-			// The pickers use a fixed "yyyy/MM/dd" or "yyyy/MM/dd H:mm" format, so an ordinal
-			// string compare stands in for a date compare. Because the hour has no leading zero,
-			// "9:00" sorts after "10:00" on the same day, and in that case this check can let a
-			// reversed range through.
-			if (DateTimePickerSche_1.Text.CompareTo(DateTimePickerSche_2.Text) == 1)
+			// The dates and times that the pickers show ("yyyy/MM/dd" or "yyyy/MM/dd H:mm") are
+			// compared as dates.
+			if (DateTime.Parse(DateTimePickerSche_1.Text) > DateTime.Parse(DateTimePickerSche_2.Text))
 			{
 				MessageBox.Show("期間指定が未来から過去へとなってます。", "FENVEZO", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;

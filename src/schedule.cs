@@ -101,9 +101,8 @@ namespace FENVEZO
                                     // start.
                                     int i = int.Parse(ags[1]) + 1;
                                     DateTime sdt = System.DateTime.Parse(sc.strDTSTART);
-                                    // If dt comes before a start that has a time of day, ns.Days
-                                    // can be 0 for the start day itself.
-                                    TimeSpan ns = dt - sdt;
+                                    // Whole days: the time of day of either date does not count.
+                                    TimeSpan ns = dt.Date - sdt.Date;
                                     if ((ns.Days% i) == 0)     //日数計算したら割りきれた
                                     {
                                         // This compares the full DTEND text against the date only,
@@ -121,21 +120,12 @@ namespace FENVEZO
                                 {
                                     int i = int.Parse(ags[1]) + 1;
                                     DateTime sdt = System.DateTime.Parse(sc.strDTSTART);
-                                    TimeSpan ns = dt - sdt;
-                                    // Aligns to weeks that run Sunday to Saturday: the count is
-                                    // pushed forward to the next Sunday after the start's weekday.
-                                    int NisshuDays = ns.Days;       //開始パターン日数
+                                    TimeSpan ns = dt.Date - sdt.Date;
+                                    // Aligns to weeks that run Sunday to Saturday: the days are
+                                    // counted from the Sunday of the start's week, so the start's
+                                    // own week is week 0.
                                     int intW = (int)DateTime.Parse(sc.strDTSTART).DayOfWeek;
-                                    int intC = 0;
-                                    do
-                                    {
-                                        if ((intW + intC) == 7)
-                                        {
-                                            NisshuDays += intC;
-                                            break;
-                                        }
-                                        intC++;
-                                    } while (intC != 8);
+                                    int NisshuDays = ns.Days + intW;       //開始パターン日数
 
                                     // The division is done in integers before Math.Ceiling, so
                                     // Ceiling has no effect here.

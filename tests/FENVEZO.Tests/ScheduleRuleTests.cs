@@ -57,6 +57,26 @@ namespace FENVEZO.Tests
         }
 
         [Fact]
+        public void WeeklyCustomRepeatCountsWeeksFromTheSundayOfTheStart()
+        {
+            // Every 2 weeks on Monday and Wednesday from Monday 14 December.
+            Assert.Equal(new[] { 14, 16, 28, 30 }, Days("2026/12/14", "9998/12/31", "06,1,0,1,0,1,0,0,0", 2026, 12));
+            Assert.Equal(new[] { 11, 13, 25, 27 }, Days("2026/12/14", "9998/12/31", "06,1,0,1,0,1,0,0,0", 2027, 1));
+            // Every 2 weeks on Sunday from Sunday 13 December: its own week is week 0.
+            Assert.Equal(new[] { 13, 27 }, Days("2026/12/13", "9998/12/31", "06,1,1,0,0,0,0,0,0", 2026, 12));
+            Assert.Equal(new[] { 13 }, Days("2026/12/13", "2026/12/19", "06,1,1,0,0,0,0,0,0", 2026, 12));
+        }
+
+        [Fact]
+        public void CustomRepeatsCountWholeDays()
+        {
+            Assert.Equal(new[] { 13, 15, 17 }, Days("2026/12/13 10:00", "2026/12/18 11:00", "05,1", 2026, 12));
+            // A day asked for with a time of day, as the day windows opened at start are.
+            Assert.NotEqual("", new Schedule().LoadxmlSche(new DateTime(2026, 12, 15, 9, 0, 0), One("2026/12/13 10:00", "9998/12/31 11:00", "05,1"), true));
+            Assert.NotEqual("", new Schedule().LoadxmlSche(new DateTime(2026, 12, 27, 9, 0, 0), One("2026/12/13 10:00", "9998/12/31 11:00", "06,1,1,0,0,0,0,0,0"), true));
+        }
+
+        [Fact]
         public void HtmlListsTheDaySchedules()
         {
             string html = new Schedule().LoadxmlSche(new DateTime(2026, 12, 2), One("2026/12/01", "9998/12/31", "06,0,0,0,0,1,0,0,0"), false);

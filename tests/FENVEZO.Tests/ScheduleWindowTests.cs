@@ -126,6 +126,52 @@ namespace FENVEZO.Tests
         }
 
         [Fact]
+        public void TimesOfOneDayAreComparedAsTimes()
+        {
+            var main = StartMain();
+            var day = OpenDay(main, 10);
+            var said = new List<string>();
+            void Try(int fromHour, int toHour)
+            {
+                When<frmScheduleSet>(f =>
+                {
+                    Ctl<TextBox>(f, "txtTitle").Text = fromHour + "時";
+                    f.chkAllDay.Checked = false;
+                    f.DateTimePickerSche_1.Value = new DateTime(2026, 12, 10, fromHour, 0, 0);
+                    f.DateTimePickerSche_2.Value = new DateTime(2026, 12, 10, toHour, 0, 0);
+                    using (AnswerMessageBox(DialogResult.OK, said)) Call(f, "btnSave_Click", null, EventArgs.Empty);
+                    f.Close();
+                });
+                Call(day, "picNew_Click", null, EventArgs.Empty);
+            }
+
+            Try(9, 10);
+            Try(10, 9);
+            var s = XElement.Load(DataFile("schedule.xml")).Element("Schedules").Elements("Schedule").Single();
+            Assert.Equal(new[] { "2026/12/10 9:00", "2026/12/10 10:00" }, new[] { s.Element("DTSTART").Value, s.Element("DTEND").Value });
+            Assert.Contains("未来から過去", Assert.Single(said));
+        }
+
+        [Fact]
+        public void EditShowsTheTextAsTyped()
+        {
+            File.WriteAllText(DataFile("schedule.xml"), Xml.Replace("<PLACE>本社</PLACE>", "<PLACE>A&amp;amp;B &amp;lt;1&amp;gt;</PLACE>"));
+            var main = StartMain();
+            var day = OpenDay(main, 10);
+            string place = null;
+            When<frmScheduleSet>(f =>
+            {
+                place = Ctl<TextBox>(f, "txtPlace").Text;
+                Call(f, "btnSave_Click", null, EventArgs.Empty);
+            });
+            Field<ToolStripMenuItem>(day, "mnuEdit").Tag = "1";
+            Call(day, "mnuEdit_Click", null, EventArgs.Empty);
+
+            Assert.Equal("A&B <1>", place);
+            Assert.Equal("A&amp;B &lt;1&gt;", XElement.Load(DataFile("schedule.xml")).Element("Schedules").Element("Schedule").Element("PLACE").Value);
+        }
+
+        [Fact]
         public void SearchFindsAndOpensTheDay()
         {
             File.WriteAllText(DataFile("schedule.xml"), Xml);

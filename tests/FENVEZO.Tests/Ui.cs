@@ -82,9 +82,9 @@ namespace FENVEZO.Tests
 
         /// <summary>
         /// Acts on the first open form that fits, once it is shown. A modal dialog or message box
-        /// opened by the code under test is answered this way.
+        /// opened by the code under test is answered this way. Disposing the timer calls it off.
         /// </summary>
-        protected static void When(Func<Form, bool> fits, Action<Form> act)
+        protected static Timer When(Func<Form, bool> fits, Action<Form> act)
         {
             var t = new Timer { Interval = 30 };
             t.Tick += (s, e) =>
@@ -96,17 +96,27 @@ namespace FENVEZO.Tests
                 act(f);
             };
             t.Start();
+            return t;
         }
 
-        protected static void When<T>(Action<T> act) where T : Form
+        protected static Timer When<T>(Action<T> act) where T : Form
         {
-            When(f => f is T, f => act((T)f));
+            return When(f => f is T, f => act((T)f));
+        }
+
+        /// <summary>
+        /// Acts on the dialog when it shows again after the current handler, that is when a press
+        /// left it open.
+        /// </summary>
+        protected static void Again(Form dialog, Action act)
+        {
+            When(f => f == dialog, f => act());
         }
 
         /// <summary>Answers the next message box and returns its text through the list.</summary>
-        protected static void AnswerMessageBox(DialogResult answer, System.Collections.Generic.List<string> texts = null)
+        protected static Timer AnswerMessageBox(DialogResult answer, System.Collections.Generic.List<string> texts = null)
         {
-            When(f => f.GetType().Name == "MessageBoxForm", f =>
+            return When(f => f.GetType().Name == "MessageBoxForm", f =>
             {
                 texts?.Add(string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)) + "|" + Field<string>(f, "msgbox_text"));
                 f.DialogResult = answer;
