@@ -89,7 +89,6 @@ namespace FENVEZO
             // btnOK
             // 
             this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Location = new System.Drawing.Point(232, 127);
             this.btnOK.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.btnOK.Name = "btnOK";
@@ -203,7 +202,6 @@ namespace FENVEZO
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "アラームの設定";
             this.TopMost = true;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAlarm_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmAlarm_FormClosed);
             this.Load += new System.EventHandler(this.frmAlarm_Load);
             this.Shown += new System.EventHandler(this.frmAlarm_Shown);

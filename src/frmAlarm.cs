@@ -35,10 +35,9 @@ namespace FENVEZO
                 }
                 else
                 {
-                    // Substring(2) drops the two-character prefix, e.g. "毎時05分30秒" becomes
-                    // "12:05分30秒". The hour is arbitrary because this picker shows only minutes
-                    // and seconds.
-                    dateTimePickerAlarm2.Text = "12:" + ((frmSetting)Owner).listViewAlarm.Items[h].Text.Substring(2);
+                    // The stored "毎時05分30秒" gives the minutes and seconds; the picker shows only
+                    // those.
+                    dateTimePickerAlarm2.Value = DateTime.ParseExact(((frmSetting)Owner).listViewAlarm.Items[h].Text, "毎時mm分ss秒", null);
                     radioButtonAlarm2.Checked = true;
                 }
 
@@ -105,9 +104,6 @@ namespace FENVEZO
             {
                 _ = MessageBox.Show("指定されたサウンドファイルは存在しません。", "FENVEZO",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // btnOK has DialogResult OK, so the form would close after this handler. Tag "1"
-                // makes FormClosing cancel that one close.
-                Tag = "1";
                 return;
             }
 
@@ -139,8 +135,6 @@ namespace FENVEZO
                             _ = MessageBox.Show("既に同じ時間が指定されています。" + Environment.NewLine +
                                 "内容を変更したい場合は「変更」ボタンから変更してください。", "FENVEZO",
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
-
-                            Tag = "1";
                             return;
                         }
                     }
@@ -184,23 +178,13 @@ namespace FENVEZO
                 }
             }
 
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         private void frmAlarm_FormClosed(object sender, FormClosedEventArgs e)
         {
             PlaySound psPlaySound = new PlaySound();
             psPlaySound.StopSound(Handle);
-        }
-
-        private void frmAlarm_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Tag is cleared so the next close, such as Cancel, goes through.
-            if ((string)Tag == "1")
-            {
-                Tag = "";
-                e.Cancel = true;
-            }
         }
 
         private void chkPopUp_CheckedChanged(object sender, EventArgs e)

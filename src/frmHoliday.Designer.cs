@@ -133,7 +133,6 @@ namespace FENVEZO
             // btnOK
             // 
             this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Location = new System.Drawing.Point(232, 124);
             this.btnOK.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.btnOK.Name = "btnOK";
@@ -181,7 +180,6 @@ namespace FENVEZO
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "ユーザー休日の設定";
             this.TopMost = true;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmHoliday_FormClosing);
             this.Load += new System.EventHandler(this.frmHoliday_Load);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownYear1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownYear2)).EndInit();

@@ -42,16 +42,12 @@ namespace FENVEZO
             {
                 _ = MessageBox.Show("休日の名前を入力してください。", "FENVEZO",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // btnOK has DialogResult OK, so the form would close after this handler. Tag "1"
-                // makes FormClosing cancel that one close.
-                Tag = "1";
                 return;
             }
             if (numericUpDownYear1.Value > numericUpDownYear2.Value)
             {
                 _ = MessageBox.Show("期間指定が未来から過去へとなってます。", "FENVEZO",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Tag = "1";
                 return;
             }
 
@@ -74,17 +70,7 @@ namespace FENVEZO
                 ((frmSetting)Owner).listViewHoliday.Items[h].SubItems[2].Text = strPeriod;
             }
 
-            Close();
-        }
-
-        private void frmHoliday_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Tag is cleared so the next close, such as Cancel, goes through.
-            if ((string)Tag == "1")
-            {
-                Tag = "";
-                e.Cancel = true;
-            }
+            DialogResult = DialogResult.OK;
         }
     }
 }

@@ -368,7 +368,7 @@ namespace FENVEZO
             Properties.Settings.Default.MainWindowPos = Location;
             Properties.Settings.Default.Save();
 
-            if (frmPetaList != null)
+            if (frmPetaList != null && !e.Cancel)
             {
                 // Tag "end" tells the memo list window that the app is exiting as it closes.
                 frmPetaList.Tag = "end";

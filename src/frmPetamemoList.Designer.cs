@@ -457,6 +457,7 @@ namespace FENVEZO
             this.txtRSS.Name = "txtRSS";
             this.txtRSS.Size = new System.Drawing.Size(590, 25);
             this.txtRSS.TabIndex = 14;
+            this.txtRSS.TextChanged += new System.EventHandler(this.txtRSS_TextChanged);
             // 
             // label3
             // 

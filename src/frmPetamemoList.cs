@@ -125,6 +125,8 @@ namespace FENVEZO
 
         private void SaveNodeExpand(string strN, bool boolEx)
         {
+            // While DrawTreeView rebuilds the tree, the stored open/closed state is kept.
+            if ((string)treeViewPeta.Tag == "draw") return;
             // The data file lives under the user's Documents folder. An IOException while it is in
             // use is ignored, so the expand state is simply not saved.
             string MyFilePath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\FENVEZO\data\petamemo.xml";
@@ -201,7 +203,7 @@ namespace FENVEZO
                 treeViewPeta.Focus();
                 // The tag is cleared before NodeClick, so no unsaved-changes prompt appears for
                 // the memo that was just saved.
-                txtPeta.Tag = null;
+                txtPeta.Tag = txtRSS.Tag = null;
                 NodeClick(treeViewPeta.SelectedNode);
             }
             fpe.Dispose();
@@ -300,13 +302,15 @@ namespace FENVEZO
             }
             // Loading a memo sets txtPeta.Text, which marks the box dirty through TextChanged.
             // Clearing the tag after the load undoes that.
-            txtPeta.Tag = null;
+            txtPeta.Tag = txtRSS.Tag = null;
         }
 
         // ツリービューの骨組み作り
         private void DrawTreeView()
         {
+            treeViewPeta.Tag = "draw";
             treeViewPeta.Nodes.Clear();
+            treeViewPeta.Tag = null;
             treeViewPeta.Nodes.Add("@new@", "(新規ペタメモ)", 0);
 
             string MyFilePath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\FENVEZO\data\petamemo.xml";
@@ -402,6 +406,12 @@ namespace FENVEZO
             // "1" on txtPeta.Tag marks unsaved edits. NodeClick and FormClosing test for it before
             // discarding the text.
             txtPeta.Tag = "1";
+        }
+
+        private void txtRSS_TextChanged(object sender, EventArgs e)
+        {
+            // "1" on txtRSS.Tag marks an unsaved feed address, as txtPeta.Tag does for the text.
+            txtRSS.Tag = "1";
         }
 
         private void mnuFont_Click(object sender, EventArgs e)
@@ -577,6 +587,7 @@ namespace FENVEZO
             radioButtonPeta2.Visible = true;
             radioButtonPeta2.Checked = true;
             radioButtonPeta1.Checked = true;
+            this.txtRSS.Tag = null;
         }
 
         private void treeViewPeta_MouseDown(object sender, MouseEventArgs e)
@@ -745,7 +756,7 @@ namespace FENVEZO
                             treeViewPeta.Nodes["@fdr@" + e.Label].Nodes[noteTitleNode.Attribute("name").Value + '\x00' + e.Node.Text].Name = noteTitleNode.Attribute("name").Value + '\x00' + e.Label;
                             noteTitleNode.Element("folder").Value = e.Label;
                             xdoc2.Save(MyFilePath);
-                            if (labLine.Text == e.Node.Text)
+                            if (((string)labTitle.Tag).EndsWith("\0" + e.Node.Text, StringComparison.Ordinal))
                             {
                                 labTitle.Tag = labTitle.Text + '\x00' + e.Label;
                             }

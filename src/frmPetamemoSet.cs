@@ -211,9 +211,6 @@ namespace FENVEZO
 			}
 			if (txtName.Text.Trim () == "") {
 				MessageBox.Show (@"空白のみの" + RPtype + "名はつけられません。", "FENVEZO", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				// btnSave has DialogResult.OK, so clicking it closes the form. Tag "1" makes
-				// FormClosing cancel that close, keeping the dialog open for correction.
-				this.Tag = "1";		// frmClosingChk
 				return;
 			}
 			// A folder made only of spaces is stored as empty, meaning top level.
@@ -267,7 +264,7 @@ namespace FENVEZO
 							new XElement ("backcolor", ColorTranslator.ToHtml (picBackColor.BackColor)), new XElement ("forecolor", ColorTranslator.ToHtml (picForeColor.BackColor)),
 							new XElement ("backimage", txtBackImage.Text), new XElement ("topmost", cmbTopMost.SelectedIndex),
 							new XElement ("x", Screen.PrimaryScreen.WorkingArea.Width / 2 - 175), new XElement ("y", Screen.PrimaryScreen.WorkingArea.Height / 2 - 75),
-							new XElement ("width", labDummy.Width), new XElement ("height", labDummy.Height),
+							new XElement ("width", labDummy.Width + 20), new XElement ("height", labDummy.Height + 20),
 							new XElement ("textx", 1), new XElement ("texty", 1),
 							new XElement ("rsscount", strRSSCount)
 						)));
@@ -301,10 +298,11 @@ namespace FENVEZO
 				XDocument xElem = XDocument.Load (strPetaFile);
 				// Any entry with the same name and folder flags Tag. Create then refuses; update
 				// allows it only when the match is the entry being edited.
+				this.Tag = null;
 				foreach (XElement xElem2 in xElem.Root.Element ("Petamemos").Elements("Petamemo")) {
 					XAttribute xElem3 = xElem2.Attribute ("name");
 					if ((txtName.Text == xElem3.Value) && (xElem2.Element ("folder").Value == cmbFolder.Text)) {
-						this.Tag = "1";	// frmClosingChk
+						this.Tag = "1";
 						break;
 					}
 				}
@@ -325,7 +323,7 @@ namespace FENVEZO
 					// 保存ならば新規作成
 					if(this.Tag!=null){
 						MessageBox.Show ("保存先に同じ名前のデータが存在しています。", "FENVEZO", MessageBoxButtons.OK, MessageBoxIcon.Error);
-						// Tag stays "1", so the OK close is cancelled and the user can rename.
+						// The dialog stays open, so the user can rename.
 						return;
 					}
 					XElement xPetamemos = root.Element ("Petamemos");
@@ -368,12 +366,10 @@ namespace FENVEZO
 					//更新ならば上書き保存
 					string[] strKOLD = strK.Split ('\0');	// 修正元情報は'\0'バラし
 					if (this.Tag != null) {
-						// A match on the unchanged key is the entry itself. After confirmation Tag
-						// is cleared so the dialog may close. Answering No returns with Tag still
-						// set, so the dialog stays open.
+						// A match on the unchanged key is the entry itself. Answering No returns and
+						// the dialog stays open.
 						if ((txtName.Text == strKOLD[0]) && (cmbFolder.Text == strKOLD[1])) {
 							if (MessageBox.Show ("内容を上書きしますか？", "FENVEZO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
-							this.Tag = null;
 						} else {
 							// A different entry already has the new name and folder, so renaming
 							// onto it is refused and the dialog stays open.
@@ -478,21 +474,8 @@ namespace FENVEZO
 				pmm.PutPetamemo (txtName.Text, cmbFolder.Text);
 			}
 
-			Close ();
+			DialogResult = DialogResult.OK;
 
-		}
-
-		// ---------------------------------------------------------
-		// フォームクロージング
-		// ---------------------------------------------------------
-		private void frmPetamemoSet_FormClosing(object sender, FormClosingEventArgs e)
-		{
-			// Tag "1" vetoes one close and is then cleared, so the next OK or Cancel closes
-			// normally.
-			if (((string)this.Tag) == "1") {
-				this.Tag = null;
-				e.Cancel = true;	// fram閉じない
-			}
 		}
 
 		// ---------------------------------------------------------
@@ -662,7 +645,6 @@ namespace FENVEZO
 			// btnSave
 			// 
 			this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnSave.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnSave.Location = new System.Drawing.Point(215, 381);
 			this.btnSave.Name = "btnSave";
 			this.btnSave.Size = new System.Drawing.Size(79, 27);
@@ -978,7 +960,6 @@ namespace FENVEZO
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPetamemoSet_FormClosing);
 			this.Load += new System.EventHandler(this.frmPetamemoSet_Load);
 			this.groupBoxPeta.ResumeLayout(false);
 			this.groupBoxPeta.PerformLayout();

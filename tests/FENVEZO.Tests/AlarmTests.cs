@@ -56,21 +56,44 @@ namespace FENVEZO.Tests
         }
 
         [Fact]
-        public void AlarmWithoutItsSoundFileIsRefused()
+        public void AlarmWithoutItsSoundFileIsRefusedAndStaysOpen()
         {
             var s = new frmSetting(StartMain(), 5);
             s.Show();
             var said = new List<string>();
+            string typed = DataFile("none.wav"), kept = null, sound = Sound();
             When<frmAlarm>(a =>
             {
-                Ctl<TextBox>(a, "txtAlarmFile").Text = DataFile("none.wav");
+                var file = Ctl<TextBox>(a, "txtAlarmFile");
+                file.Text = typed;
                 AnswerMessageBox(DialogResult.OK, said);
                 Ctl<Button>(a, "btnOK").PerformClick();
-                a.DialogResult = DialogResult.Cancel;
+                Again(a, () => { kept = file.Text; file.Text = sound; Ctl<Button>(a, "btnOK").PerformClick(); });
             });
             Call(s, "btnAlarm_Add_Click", null, EventArgs.Empty);
             Assert.Contains("存在しません", Assert.Single(said));
-            Assert.False(File.Exists(DataFile("alarm.xml")));
+            Assert.Equal(typed, kept);
+            Assert.Equal(sound, XElement.Load(DataFile("alarm.xml")).Element("Alarm").Element("SoundFile").Value);
+        }
+
+        [Fact]
+        public void HourlyAlarmIsChangedWithItsMinutesAndSeconds()
+        {
+            WriteAlarms(("02:30", true, ""));
+            var s = new frmSetting(StartMain(), 5);
+            s.Show();
+            DateTime shown = default;
+            When<frmAlarm>(a =>
+            {
+                var picker = Ctl<DateTimePicker>(a, "dateTimePickerAlarm2");
+                shown = picker.Value;
+                picker.Value = shown.AddMinutes(1);
+                Ctl<Button>(a, "btnOK").PerformClick();
+            });
+            s.listViewAlarm.Items[0].Selected = true;
+            Call(s, "btnAlarm_Change_Click", null, EventArgs.Empty);
+            Assert.Equal((2, 30), (shown.Minute, shown.Second));
+            Assert.Equal("03:30", XElement.Load(DataFile("alarm.xml")).Element("Alarm").Element("Time").Value);
         }
 
         [Fact]

@@ -21,7 +21,9 @@ namespace FENVEZO.Tests
 
         static void SaveNote(frmPetamemoList list, string name, string folder, string text, bool desktop)
         {
-            list.NodeClick(list.treeViewPeta.Nodes["@new@"]);
+            // As a click on the node does, which selects it too.
+            list.treeViewPeta.SelectedNode = list.treeViewPeta.Nodes["@new@"];
+            list.NodeClick(list.treeViewPeta.SelectedNode);
             list.txtPeta.Text = text;
             When<frmPetamemoSet>(f =>
             {
@@ -66,6 +68,116 @@ namespace FENVEZO.Tests
             Call(list, "btnSave_Click", null, EventArgs.Empty);
             Assert.Contains("同じ名前", Assert.Single(said));
             Assert.Equal("牛乳を買う", Note("買い物").Element("memo").Value);
+        }
+
+        [Fact]
+        public void RefusedNamesKeepTheSaveDialogOpen()
+        {
+            StartMain();
+            var list = OpenList();
+            SaveNote(list, "買い物", "", "牛乳を買う", false);
+            list.NodeClick(list.treeViewPeta.Nodes["@new@"]);
+            list.txtPeta.Text = "卵を買う";
+            var said = new List<string>();
+            var kept = new List<string>();
+            When<frmPetamemoSet>(f =>
+            {
+                var name = Ctl<TextBox>(f, "txtName");
+                void Press(string typed, Action then)
+                {
+                    name.Text = typed;
+                    AnswerMessageBox(DialogResult.OK, said);
+                    Ctl<Button>(f, "btnSave").PerformClick();
+                    Again(f, () => { kept.Add(name.Text); then(); });
+                }
+                Press(" ", () => Press("買い物", () => { name.Text = "卵"; Ctl<Button>(f, "btnSave").PerformClick(); }));
+            });
+            Call(list, "btnSave_Click", null, EventArgs.Empty);
+
+            Assert.Equal(new[] { " ", "買い物" }, kept);
+            Assert.Contains("空白のみ", said[0]);
+            Assert.Contains("同じ名前", said[1]);
+            Assert.Equal("卵を買う", Note("卵").Element("memo").Value);
+            Assert.Equal("牛乳を買う", Note("買い物").Element("memo").Value);
+            Assert.Equal("卵\0", list.treeViewPeta.SelectedNode.Name);
+        }
+
+        [Fact]
+        public void FirstNoteGetsTheMarginOfTheOthers()
+        {
+            StartMain();
+            var list = OpenList();
+            SaveNote(list, "一", "", "牛乳\r\n卵", false);
+            SaveNote(list, "二", "", "牛乳\r\n卵", false);
+            Assert.Equal(Note("二").Element("width").Value, Note("一").Element("width").Value);
+            Assert.Equal(Note("二").Element("height").Value, Note("一").Element("height").Value);
+        }
+
+        [Fact]
+        public void EditOfANoteIsSavedIntoItsRenamedFolder()
+        {
+            StartMain();
+            var list = OpenList();
+            SaveNote(list, "仕事", "会社", "会議", false);
+            list.txtPeta.Text = "会議の準備";
+            var folder = list.treeViewPeta.Nodes["@fdr@会社"];
+            Call(list, "treeViewPeta_AfterLabelEdit", list.treeViewPeta, new NodeLabelEditEventArgs(folder, "職場"));
+            folder.Text = "職場";
+
+            When<frmPetamemoSet>(f => Ctl<Button>(f, "btnSave").PerformClick());
+            AnswerMessageBox(DialogResult.Yes);
+            Call(list, "btnSave_Click", null, EventArgs.Empty);
+            Assert.Equal("会議の準備", Note("仕事").Element("memo").Value);
+            Assert.Equal("職場", Note("仕事").Element("folder").Value);
+            Assert.Equal(new[] { "職場" }, XElement.Load(DataFile("petamemo.xml")).Element("Folders").Elements().Select(e => e.Attribute("name").Value));
+        }
+
+        [Fact]
+        public void OpenFoldersStayOpenWhenTheTreeIsRedrawn()
+        {
+            StartMain();
+            var list = OpenList();
+            SaveNote(list, "仕事", "会社", "会議", false);
+            SaveNote(list, "旅行", "趣味", "京都", false);
+            bool Open(string name) => XElement.Load(DataFile("petamemo.xml")).Element("Folders").Elements().Single(e => e.Attribute("name").Value == name).Element("open").Value == "true";
+            Assert.True(list.treeViewPeta.Nodes["@fdr@会社"].IsExpanded);
+            Assert.True(Open("会社"));
+
+            list.treeViewPeta.Nodes["@fdr@会社"].Collapse();
+            Assert.False(Open("会社"));
+            Assert.True(Open("趣味"));
+        }
+
+        [Fact]
+        public void ChangedFeedAddressAsksBeforeAnotherNoteIsShown()
+        {
+            StartMain();
+            var list = OpenList();
+            SaveNote(list, "買い物", "", "牛乳を買う", false);
+            var said = new List<string>();
+            using (AnswerMessageBox(DialogResult.Yes, said)) list.NodeClick(list.treeViewPeta.Nodes["@new@"]);
+            Assert.Empty(said);
+
+            Ctl<RadioButton>(list, "radioButtonPeta2").Checked = true;
+            list.txtRSS.Text = "http://localhost/feed.xml";
+            using (AnswerMessageBox(DialogResult.No, said)) list.NodeClick(list.treeViewPeta.Nodes["買い物\0"]);
+            Assert.Contains("保存されていません", Assert.Single(said));
+            Assert.Equal("http://localhost/feed.xml", list.txtRSS.Text);
+        }
+
+        [Fact]
+        public void ExitAnsweredNoKeepsTheListAndItsText()
+        {
+            var main = StartMain();
+            Call(main, "picPetamemo_MouseDown", null, null);
+            var list = Application.OpenForms.OfType<frmPetamemoList>().Single();
+            list.txtPeta.Text = "書きかけ";
+            Properties.Settings.Default.EndDialogBox = true;
+            using (AnswerMessageBox(DialogResult.No)) main.Close();
+            Pump();
+            Assert.True(main.Visible);
+            Assert.True(list.Visible);
+            Assert.Equal("書きかけ", list.txtPeta.Text);
         }
 
         [Fact]

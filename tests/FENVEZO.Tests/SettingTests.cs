@@ -59,6 +59,7 @@ namespace FENVEZO.Tests
         {
             var s = Open(StartMain(), 4);
             var said = new List<string>();
+            var kept = new List<string>();
             foreach (var bad in new Action<frmHoliday>[] {
                 h => Ctl<TextBox>(h, "txtHolidayName").Text = " ",
                 h => { Ctl<TextBox>(h, "txtHolidayName").Text = "x"; Ctl<NumericUpDown>(h, "numericUpDownYear1").Value = 2031; Ctl<NumericUpDown>(h, "numericUpDownYear2").Value = 2030; } })
@@ -68,12 +69,12 @@ namespace FENVEZO.Tests
                     bad(h);
                     AnswerMessageBox(DialogResult.OK, said);
                     Ctl<Button>(h, "btnOK").PerformClick();
-                    Assert.True(h.Visible);
-                    h.DialogResult = DialogResult.Cancel;
+                    Again(h, () => { kept.Add(Ctl<TextBox>(h, "txtHolidayName").Text); h.DialogResult = DialogResult.Cancel; });
                 });
                 Call(s, "btnHoliday_Add_Click", null, EventArgs.Empty);
             }
             Assert.Equal(2, said.Count);
+            Assert.Equal(new[] { " ", "x" }, kept);
             Assert.Empty(s.listViewHoliday.Items);
             Assert.False(File.Exists(DataFile("holiday.xml")));
         }
