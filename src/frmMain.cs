@@ -980,8 +980,9 @@ namespace FENVEZO
         private void picFENVEZO_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             mnuMain.Show();
-            // The menu is placed to the left of the cursor by the width of the End item.
-            mnuMain.Left = System.Windows.Forms.Cursor.Position.X - mnuEnd.Width;
+            // The menu is placed to the left of the cursor by the width of the End item, but no
+            // further left than the screen's working area.
+            mnuMain.Left = Math.Max(Screen.FromPoint(System.Windows.Forms.Cursor.Position).WorkingArea.Left, System.Windows.Forms.Cursor.Position.X - mnuEnd.Width);
             mnuMain.Top = System.Windows.Forms.Cursor.Position.Y;
         }
 

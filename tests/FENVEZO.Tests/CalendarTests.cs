@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,6 +56,18 @@ namespace FENVEZO.Tests
 
             Call(main, "labCalMonth_DoubleClick", main.labCalMonth, EventArgs.Empty);
             Assert.True(Ctl<DateTimePicker>(main, "dateTimePickerMonth").Visible);
+        }
+
+        [Fact]
+        public void ToolbarBoxesKeepClearOfTheSizeHandleAndEachOther()
+        {
+            var main = StartMain();
+            var boxes = new[] { "picPetamemo", "picDentaku", "picCalBtn1", "picCalBtn2", "picCalBtn3", "picCalBtn4", "picCalBtn5" }
+                .Select(n => Ctl<PictureBox>(main, n).Bounds).Concat(new[] { Ctl<Label>(main, "labSize").Bounds }).ToList();
+            Assert.All(boxes.Take(7), b => Assert.Equal(new Size(10, 10), b.Size));
+            for (int i = 0; i < boxes.Count; i++)
+                for (int j = i + 1; j < boxes.Count; j++)
+                    Assert.False(boxes[i].IntersectsWith(boxes[j]), i + " and " + j + " overlap");
         }
     }
 

@@ -141,6 +141,7 @@ namespace FENVEZO.Tests
             var main = StartMain();
             var s = Open(main, 6);
             Assert.Equal("Copyright (C) FENVEZO", Ctl<Label>(s, "labCopyright").Text);
+            Assert.Equal("Version 3.0.0 β", Ctl<Label>(s, "labVersion").Text);
 
             string[] Run() { using (var k = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run")) return k.GetValueNames(); }
             Ctl<CheckBox>(s, "chkStartUp").Checked = true;

@@ -20,5 +20,18 @@ namespace FENVEZO.Tests
             Assert.Equal(today.Day.ToString(), label.Text);
             Assert.True(main.Visible);
         }
+
+        [Fact]
+        public void MainMenuOpensInsideTheScreen()
+        {
+            var main = StartMain();
+            main.Location = new System.Drawing.Point(20, 20);
+            Cursor.Position = new System.Drawing.Point(25, 25);
+            Call(main, "picFENVEZO_MouseDown", null, null);
+            var menu = Field<ContextMenuStrip>(main, "mnuMain");
+            Assert.True(menu.Visible);
+            Assert.True(Screen.PrimaryScreen.WorkingArea.Contains(menu.Bounds), menu.Bounds.ToString());
+            menu.Close();
+        }
     }
 }
