@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using System.IO;
+using System.Net;
 using System.Windows.Forms;
 using System;
 
@@ -141,13 +142,14 @@ namespace FENVEZO
                 foreach (xmlSchedule item2 in xmlsc.Schedules)
                 {
                     // Case-sensitive, current-culture match against description, summary and
-                    // place.
-                    if (item2.strDESCRIPTION.IndexOf(txtSearch.Text) >= 0 || item2.strSUMMARY.IndexOf(txtSearch.Text) >= 0 || item2.strPLACE.IndexOf(txtSearch.Text) >= 0)
+                    // place, decoded as typed (they are stored escaped for the day window's HTML).
+                    string strSum = WebUtility.HtmlDecode(item2.strSUMMARY), strPlace = WebUtility.HtmlDecode(item2.strPLACE), strDesc = WebUtility.HtmlDecode(item2.strDESCRIPTION);
+                    if (strDesc.IndexOf(txtSearch.Text) >= 0 || strSum.IndexOf(txtSearch.Text) >= 0 || strPlace.IndexOf(txtSearch.Text) >= 0)
                     {
                         listViewSearch.Items.Add("s" + item2.ID, item2.strDTSTART, 0);
-                        listViewSearch.Items["s" + item2.ID].SubItems.Add(item2.strSUMMARY);
-                        listViewSearch.Items["s" + item2.ID].SubItems.Add(item2.strPLACE);
-                        listViewSearch.Items["s" + item2.ID].SubItems.Add(item2.strDESCRIPTION);
+                        listViewSearch.Items["s" + item2.ID].SubItems.Add(strSum);
+                        listViewSearch.Items["s" + item2.ID].SubItems.Add(strPlace);
+                        listViewSearch.Items["s" + item2.ID].SubItems.Add(strDesc);
                         // The end date bounds the day-by-day search on double-click.
                         listViewSearch.Items["s" + item2.ID].Tag = item2.strDTEND;
 

@@ -174,16 +174,17 @@ namespace FENVEZO.Tests
         [Fact]
         public void SearchFindsAndOpensTheDay()
         {
-            File.WriteAllText(DataFile("schedule.xml"), Xml);
+            File.WriteAllText(DataFile("schedule.xml"), Xml.Replace("<SUMMARY>会議</SUMMARY>", "<SUMMARY>A&amp;amp;B &amp;lt;1&amp;gt;</SUMMARY>"));
             StartMain();
             var search = new frmScheduleSearch();
             search.Show();
             var text = Ctl<TextBox>(search, "txtSearch");
             var list = Ctl<ListView>(search, "listViewSearch");
 
-            text.Text = "本社";
+            text.Text = "A&B";
             Call(search, "SearchSche");
             Assert.Equal(new[] { "s1" }, list.Items.Cast<ListViewItem>().Select(i => i.Name));
+            Assert.Equal("A&B <1>", list.Items[0].SubItems[1].Text);
             list.Items[0].Selected = true;
             Call(search, "listViewSearch_MouseDoubleClick", list, null);
             Assert.NotNull(Application.OpenForms["schefrm2026/12/10"]);
