@@ -166,7 +166,7 @@ namespace FENVEZO
                     {
                         result = "振替休日";
                     }
-                    else if (dt.Day == 4 && ((dt.Year >= 1998 && dt.Year <= 2006 && dt.DayOfWeek != DayOfWeek.Sunday) && NewHoliday))
+                    else if (dt.Day == 4 && ((dt.Year >= 1986 && dt.Year <= 2006 && dt.DayOfWeek != DayOfWeek.Sunday) && NewHoliday))
                     {
                         result = "国民の休日";
                     }

@@ -161,7 +161,7 @@ namespace FENVEZO
                 Directory.CreateDirectory(WindowsXP);
 
                 // レジストリから旧設定の誕生日を読み出して設定
-                Properties.Settings.Default.Birthday = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\VB and VBA Program Settings\FENVEZO\System", "BirthDay", "");
+                Properties.Settings.Default.Birthday = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\VB and VBA Program Settings\FENVEZO\System", "BirthDay", "") ?? "";
 
                 Properties.Settings.Default.Save();
 
@@ -420,12 +420,12 @@ namespace FENVEZO
             // フォーマットされた現在時刻文字列を取得
             String strTime = dt.ToString(timeFormat, timeCulture);
 
-            // 直前と時刻が変わっていなければ、壁紙の塗りつぶし・文字列の描画を行わない
-            if (strTime == strBeforeTime)
+            // 直前と時刻（秒まで）が変わっていなければ、壁紙の塗りつぶし・文字列の描画を行わない
+            if (strTime + dt.Second == strBeforeTime)
                 return;
 
             // 現在の時刻文字列を保存
-            strBeforeTime = strTime;
+            strBeforeTime = strTime + dt.Second;
 
             // 壁紙を塗りつぶし
             g.Clear(this.BackColor);
@@ -447,8 +447,8 @@ namespace FENVEZO
             // アラームチェック
             if (strAlarmData != null)
             {
-                // Alarms are matched on the tick when the formatted time changes into the target
-                // second.
+                // Alarms are matched on the first tick of each second, so a time format without
+                // seconds still reaches the target second.
                 AlarmTime(strAlarmData, dt, out string strSound, out string strMessage);
 
                 if (strSound != "")
@@ -1726,9 +1726,8 @@ namespace FENVEZO
 
                     // 定期情報
                     di = new DirectoryInfo(strSAPath + @"\SCHEDULE\regular");
-                    // The regular folder is listed without checking that it exists, so a SCHEDULE
-                    // folder with no regular subfolder throws here.
-                    foreach (FileInfo fiSCL in di.GetFiles("*.txt", System.IO.SearchOption.AllDirectories))
+                    // A SCHEDULE folder with no regular subfolder has no regular entries.
+                    foreach (FileInfo fiSCL in di.Exists ? di.GetFiles("*.txt", System.IO.SearchOption.AllDirectories) : new FileInfo[0])
                     {
                         //更新、作成日比較
                         System.DateTime dUpd = System.IO.File.GetLastWriteTime(fiSCL.FullName);
@@ -2009,6 +2008,7 @@ namespace FENVEZO
                                         TIME = "0" + TIME;
 
                                     int int0 = int.Parse(TIME.Substring(0, 2));
+                                    string strDay = DTSTART;
 
                                     // 24時超えの補正
                                     if (int0 >= 24)
@@ -2019,7 +2019,7 @@ namespace FENVEZO
                                         TIME = "0" + int0.ToString() + TIME;
                                         DateTime dt = DateTime.Parse(DTSTART);
                                         dt = dt.AddDays(1);
-                                        DTSTART = dt.ToString("yyyy/MM/dd");
+                                        strDay = dt.ToString("yyyy/MM/dd");
                                     }
 
                                     // A single leading zero is removed again, so "01:10" is stored
@@ -2040,7 +2040,7 @@ namespace FENVEZO
                                     strJob2 = strJob2.Replace("&amp;", "&");
 
                                     // 保存
-                                    SaveConvertSchedule(strFileName + strID, DTSTART + " " + TIME, DTSTART + " " + TIME, strCec1, "", strJob2);
+                                    SaveConvertSchedule(strFileName + strID, strDay + " " + TIME, strDay + " " + TIME, strCec1, "", strJob2);
 
                                     iLen += 1;
 

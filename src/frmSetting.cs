@@ -950,6 +950,8 @@ namespace FENVEZO
 
 
         private void picColor_Click(object sender, EventArgs e) {
+            // The toolbar colour's label stands for its swatch.
+            if (sender == label49) sender = picToolBarBackColor;
             colorDialogSetting.Color = ((PictureBox)sender).BackColor;
 
             if (colorDialogSetting.ShowDialog() == DialogResult.OK) {
@@ -1064,6 +1066,7 @@ namespace FENVEZO
                     case "17":
                     case "18":
                     case "19":
+                    case "20":
                         // Reads the year from characters 0-3 and the month from characters 5-6 of
                         // labCalMonth.Text, so a caption like "2018/03" gives 2018 and 3. The
                         // caption must keep that layout, or int.Parse will throw.

@@ -119,6 +119,9 @@ namespace FENVEZO.Tests
         [Fact]
         public void AlarmRingsAndShowsItsMessageAtItsSecond()
         {
+            // A clock without seconds still rings at the alarm's second.
+            Properties.Settings.Default.TimeFormat = "H:mm";
+            Properties.Settings.Default.Save();
             WriteAlarms((DateTime.Now.AddSeconds(2).ToString("mm:ss"), true, "起きて"));
             var said = new List<string>();
             AnswerMessageBox(DialogResult.OK, said);

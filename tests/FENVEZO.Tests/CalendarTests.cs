@@ -87,6 +87,7 @@ namespace FENVEZO.Tests
             Assert.Equal("", Check(2026, 1, 15));
             Assert.Equal("振替休日", Check(2026, 5, 6));
             Assert.Equal("国民の休日", Check(2026, 9, 22));
+            Assert.Equal("国民の休日", Check(1988, 5, 4));
             Assert.Equal("敬老の日", Check(2026, 9, 21));
         }
 

@@ -57,6 +57,32 @@ namespace FENVEZO.Tests
                     if (Directory.Exists(Path.Combine(Beside, f))) Directory.Delete(Path.Combine(Beside, f), true);
             }
         }
+
+        [Fact]
+        public void ScheduleWithoutRegularFolderAndLateTimeMemosIsConverted()
+        {
+            string[] folders = { "SCHEDULE", "MySchedule" };
+            try
+            {
+                Write(Path.Combine(Beside, "SCHEDULE", "20261210.scl"), "65280");
+                Write(Path.Combine(Beside, "SCHEDULE", "20261210.txt"), "旧い予定");
+                string memo(string time, string text) => "<!-- タイムメモ --><b>" + time + "</b><td bgcolor=\"blanchedalmond\" width=\"100%\"><font color=\"maroon\">" + text + "</font><!-- タイムメモend -->\r\n";
+                Write(Path.Combine(Beside, "MySchedule", "20261210.html"), "<HTML><TITLE>Schedule2026-12-10</TITLE>\r\n<!-- MarkColor 255 -->\r\n"
+                    + memo("25:30", "夜更かし") + memo("9:00", "朝会") + "</HTML>");
+                Directory.Delete(Path.GetDirectoryName(Data), true);
+
+                AnswerMessageBox(DialogResult.OK);
+                StartMain();
+
+                var sche = XElement.Load(DataFile("schedule.xml")).Element("Schedules").Elements("Schedule");
+                Assert.Equal(new[] { "2026/12/10", "2026/12/11 1:30", "2026/12/10 9:00" }, sche.Select(e => e.Element("DTSTART").Value));
+            }
+            finally
+            {
+                foreach (var f in folders)
+                    if (Directory.Exists(Path.Combine(Beside, f))) Directory.Delete(Path.Combine(Beside, f), true);
+            }
+        }
     }
 
     public class ToolTests : UiTest

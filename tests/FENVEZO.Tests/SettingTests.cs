@@ -155,6 +155,21 @@ namespace FENVEZO.Tests
         }
 
         [Fact]
+        public void ToolbarColourIsPickedFromItsLabel()
+        {
+            var main = StartMain();
+            var s = Open(main, 0);
+            When(f => f.GetType().Name == "DialogForm", f =>
+            {
+                Field<ColorDialog>(s, "colorDialogSetting").Color = System.Drawing.Color.Blue;
+                f.DialogResult = DialogResult.OK;
+            });
+            Call(s, "picColor_Click", Ctl<Label>(s, "label49"), EventArgs.Empty);
+            Assert.Equal(System.Drawing.Color.Blue, main.pnlTool.BackColor);
+            Assert.Equal(System.Drawing.Color.Blue, Properties.Settings.Default.ToolbarBackColor);
+        }
+
+        [Fact]
         public void DoubleClickTogglesTheCalendarAndExitSavesThePlace()
         {
             var main = StartMain();
