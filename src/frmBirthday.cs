@@ -40,9 +40,7 @@ namespace FENVEZO
             {
                 byte[] b = Resources.happybirthday;                      // リソースの mp3 読込
                 File.WriteAllBytes(resourceName, b);                     // リソースのファイル名で保存する
-                // The FileInfo is used only for its Attributes setter, which writes the flag to
-                // disk.
-                FileInfo f = new FileInfo(resourceName) { Attributes = File.GetAttributes(resourceName) | FileAttributes.Hidden };
+                File.SetAttributes(resourceName, File.GetAttributes(resourceName) | FileAttributes.Hidden);
             }
 
             mediaPlayer.URL = resourceName;                                 // temp.mp3
